@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class MenuText : MonoBehaviour {
+	public string Text { get; set; }
+}

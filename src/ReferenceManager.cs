@@ -1,0 +1,3 @@
+public class ReferenceManager : ALRORIOSingleton<ReferenceManager> {
+	public ScoreSystem scoreSystem = new ScoreSystem( );
+}

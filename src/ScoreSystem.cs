@@ -1,0 +1,3 @@
+public class ScoreSystem {
+	public int roundScore;
+}
